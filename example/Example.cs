@@ -1,0 +1,9 @@
+using UnityEngine;
+
+var spinner = new LoadingSpinner { loading = bool.Parse(args[1]), loadingTexture = new Texture() };
+spinner.Start();
+for (int frame = 0; frame < int.Parse(args[0]); frame++)
+{
+    spinner.Update();
+    spinner.OnGUI();
+}
