@@ -2,7 +2,7 @@ using UnityEngine;
 
 var spinner = new LoadingSpinner { loading = bool.Parse(args[1]), loadingTexture = new Texture() };
 spinner.Start();
-for (int frame = 0; frame < int.Parse(args[0]); frame++)
+for (int frame = int.Parse(args[0]); frame > 0; frame--)
 {
     spinner.Update();
     spinner.OnGUI();
