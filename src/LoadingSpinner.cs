@@ -21,8 +21,7 @@ public class LoadingSpinner
 
     public void Update()
     {
-        // The step is per frame, not per second, so at 60 fps it turns 840 degrees a second.
-        this.rotAngle += 14;
+        this.rotAngle += rotSpeed * Time.deltaTime;
         Debug.Log(this.rotAngle);
     }
 
